@@ -29,12 +29,7 @@ namespace yyLantanex
         private string sDeviceId;
         private string sModel;
         private string sSerialNumber;
-        /// <summary>
-        /// float keeps about seven significant digits, so a byte count above 16,777,216 is held
-        /// only to the nearest representable value. For example, 16,777,217 reads back as
-        /// 16,777,216. A long can be assigned to it without a cast and is rounded silently.
-        /// </summary>
-        private float lSize;
+        private long lSize;
         private string sMediaType;
         private int lPartitions;
 
@@ -64,11 +59,7 @@ namespace yyLantanex
         /// </summary>
         private string sLogicalDiskName;
         private string sLogicalDiskDeviceId;
-        /// <summary>
-        /// Same rounding as the disk size, so sums or comparisons of logical sizes against the disk
-        /// size are only approximate.
-        /// </summary>
-        private float lLogicalDiskSize;
+        private long lLogicalDiskSize;
         private string sLogicalDiskVolumeName;
         private string sLogicalDiskVolumeSerialNumber;
         private string sLogicalDiskDriveType;
@@ -143,7 +134,7 @@ namespace yyLantanex
             set { sSerialNumber = value; }
         }
 
-        public float LSize
+        public long LSize
         {
             get { return lSize; }
             set { lSize = value; }
@@ -236,7 +227,7 @@ namespace yyLantanex
             set { sLogicalDiskDeviceId = value; }
         }
 
-        public float LLogicalDiskSize
+        public long LLogicalDiskSize
         {
             get { return lLogicalDiskSize; }
             set { lLogicalDiskSize = value; }
